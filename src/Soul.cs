@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Soul : MonoBehaviour
+{
+    public void destroyMe()
+    {
+        Destroy(gameObject);
+    }
+}
