@@ -1,4 +1,4 @@
-// The engine's part: builds the scene, then runs one frame of 0.5 s for each line of input.
+// The engine's part: builds the scene, runs a 0.5 s frame a line.
 using System;
 using System.Reflection;
 using UnityEngine;

@@ -15,7 +15,7 @@ public class PlayerHealth : MonoBehaviour
 
     public void TakeDamagePlayer(int dmg)
     {
-        if (invulnerability == false)
+        if (invulnerability == false && currentHealth > 0f)
         {
             currentHealth -= dmg;
 

@@ -28,6 +28,7 @@ public class SoulMode : MonoBehaviour
         {
             timer = 0;
             FindObjectOfType<Soul>().destroyMe();
+            _animator.SetBool("_soul", false);
             soul = false;
         }
 

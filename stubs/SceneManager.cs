@@ -1,4 +1,4 @@
-// Stand-in for Unity's scene loading: the one scene Program.cs builds is scene 0.
+// Stand-in for Unity's scene loading.
 using System;
 namespace UnityEngine.SceneManagement;
 
